@@ -1,0 +1,18 @@
+using Telvenor.Model.General;
+using MongoDB.Bson;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace AlphaOAuth.Model.ViewModels;
+
+/// <summary>
+/// Table name comes from the class name, so it differs from the file name's "Vs" spelling.
+/// </summary>
+[Table($"{nameof(VwSSOIleriTarihliYasakliKullanicilar)}")]
+public class VwSSOIleriTarihliYasakliKullanicilar : ModelBase
+{
+    public Int64 KullaniciId { get; set; }
+    public DateTime YasaklamaBaslangicTarihi { get; set; }
+    public DateTime YasaklamaBitisTarihi { get; set; }
+}
