@@ -1,0 +1,9 @@
+namespace AlphaOAuth.Model.Models
+{
+    /// <summary>
+    /// Microsoft account that a token result was issued for.
+    /// </summary>
+    public class AccountInfo
+    {
+    }
+}

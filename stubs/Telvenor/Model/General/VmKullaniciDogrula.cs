@@ -1,0 +1,10 @@
+// Stand-in for the maker's library Telvenor.Model.General, which no registry serves; no file of the tree reads a member of it.
+namespace Telvenor.Model.General
+{
+    /// <summary>
+    /// User verification request that VmKullaniciDogrulaExtra extends.
+    /// </summary>
+    public class VmKullaniciDogrula
+    {
+    }
+}
