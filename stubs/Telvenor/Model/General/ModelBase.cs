@@ -2,7 +2,7 @@
 namespace Telvenor.Model.General
 {
     /// <summary>
-    /// Base of the SQL rows and views whose rows carry the general columns.
+    /// Base of SQL entities and views such as MeetFriendshipRequest, SSOKullaniciYasakla and VwSSOYasakliKullanicilar.
     /// </summary>
     public class ModelBase
     {

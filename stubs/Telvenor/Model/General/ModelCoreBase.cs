@@ -2,7 +2,7 @@
 namespace Telvenor.Model.General
 {
     /// <summary>
-    /// Base of the SQL tables whose rows carry the core columns.
+    /// Base of SQL entities such as SSOKullaniciAyarlar, GeneralApplication and SSODavet.
     /// </summary>
     public class ModelCoreBase
     {
