@@ -7,7 +7,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace AlphaOAuth.Model.ViewModels;
 
 /// <summary>
-/// Table name comes from the class name, so it differs from the file name's "Vs" spelling.
+/// Maps to a view named after the class; renaming it changes the view read.
 /// </summary>
 [Table($"{nameof(VwSSOIleriTarihliYasakliKullanicilar)}")]
 public class VwSSOIleriTarihliYasakliKullanicilar : ModelBase
